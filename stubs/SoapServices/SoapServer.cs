@@ -31,6 +31,13 @@ namespace SoapServices
 		static SoapServer()
 		{
 			AddRoman();
+			AddListings();
+			AddFinders();
+			AddConversions();
+			AddHeadlines();
+			AddNumbers();
+			AddTables();
+			AddBabelFish();
 		}
 
 		static void Main(string[] args)
