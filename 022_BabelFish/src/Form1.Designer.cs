@@ -22,13 +22,13 @@ namespace BabelFish
 			// 
 			this.label3.Location = new System.Drawing.Point(8, 12);
 			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(64, 20);
+			this.label3.Size = new System.Drawing.Size(72, 20);
 			this.label3.Text = "Langues :";
 			// 
 			// comboBox1
 			// 
 			this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.comboBox1.Location = new System.Drawing.Point(72, 8);
+			this.comboBox1.Location = new System.Drawing.Point(80, 8);
 			this.comboBox1.Name = "comboBox1";
 			this.comboBox1.Size = new System.Drawing.Size(200, 21);
 			this.comboBox1.TabIndex = 0;
@@ -37,15 +37,15 @@ namespace BabelFish
 			// 
 			this.label1.Location = new System.Drawing.Point(8, 40);
 			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(64, 20);
+			this.label1.Size = new System.Drawing.Size(72, 20);
 			this.label1.Text = "Texte :";
 			// 
 			// textBox1
 			// 
-			this.textBox1.Location = new System.Drawing.Point(72, 40);
+			this.textBox1.Location = new System.Drawing.Point(80, 40);
 			this.textBox1.Multiline = true;
 			this.textBox1.Name = "textBox1";
-			this.textBox1.Size = new System.Drawing.Size(304, 72);
+			this.textBox1.Size = new System.Drawing.Size(296, 72);
 			this.textBox1.TabIndex = 1;
 			this.textBox1.Text = "";
 			// 
@@ -62,16 +62,16 @@ namespace BabelFish
 			// 
 			this.label2.Location = new System.Drawing.Point(8, 120);
 			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(64, 20);
+			this.label2.Size = new System.Drawing.Size(72, 20);
 			this.label2.Text = "Traduction :";
 			// 
 			// textBox2
 			// 
-			this.textBox2.Location = new System.Drawing.Point(72, 120);
+			this.textBox2.Location = new System.Drawing.Point(80, 120);
 			this.textBox2.Multiline = true;
 			this.textBox2.Name = "textBox2";
 			this.textBox2.ReadOnly = true;
-			this.textBox2.Size = new System.Drawing.Size(304, 72);
+			this.textBox2.Size = new System.Drawing.Size(296, 72);
 			this.textBox2.TabIndex = 3;
 			this.textBox2.Text = "";
 			// 

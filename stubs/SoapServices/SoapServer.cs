@@ -138,7 +138,7 @@ namespace SoapServices
 		static void Literal(string ns, string name, Func<string[], string> op)
 		{
 			Operations[ns + "#" + name] = args => "<soap:Body><" + name + "Response xmlns=\"" + ns + "\"><" + name + "Result>"
-				+ SecurityElement.Escape(op(args)) + "</" + name + "Result></" + name + "Response></soap:Body>";
+				+ Escape(op(args)) + "</" + name + "Result></" + name + "Response></soap:Body>";
 		}
 
 		static string Encoded(string ns, string name, string content)
@@ -151,8 +151,14 @@ namespace SoapServices
 		{
 			string type = value is int ? "int" : value is float ? "float" : value is double ? "double" : "string";
 			string text = value is int ? XmlConvert.ToString((int)value) : value is float ? XmlConvert.ToString((float)value)
-				: value is double ? XmlConvert.ToString((double)value) : SecurityElement.Escape((string)value);
+				: value is double ? XmlConvert.ToString((double)value) : Escape((string)value);
 			return "<" + element + " xsi:type=\"xsd:" + type + "\">" + text + "</" + element + ">";
+		}
+
+		/// <summary>Escapes the markup, and the carriage returns that an XML reader would drop.</summary>
+		static string Escape(string text)
+		{
+			return SecurityElement.Escape(text).Replace("\r", "&#13;");
 		}
 
 		static int ToInt(string text)
