@@ -47,6 +47,8 @@ namespace SoapServices
 				"http://sal006.salnetwork.com:82/bin/converter.cgi", DistanceNs, "CentimeterToMeter and the other 29 conversions" },
 			new[] { "BabelFish", "Translates text word by word.\nEnglish to and from French, German, Italian, Portuguese and Spanish; Russian to English.",
 				"http://services.xmethods.net:80/perl/soaplite.cgi", "urn:xmethodsBabelFish", "BabelFish" },
+			new[] { "Exchange Rates", "The rate between two currencies, by their codes.",
+				"http://www.rates-service.example:8008/soap/exrates/default.asp", "http://www.rates-service.example/soap/exrates/exrates.xsd", "GetRate" },
 		};
 
 		static void AddListings()

@@ -1,10 +1,11 @@
 /*
  * The data services of the stand-in, each answering from its own small table: temperature by zip
  * code, auction prices, California traffic, exchange rates between countries' currencies and
- * airport weather.
+ * airport weather, and the rate between two currencies by code.
  */
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 
 namespace SoapServices
@@ -61,6 +62,7 @@ namespace SoapServices
 			Rpc("urn:xmethods-CATraffic", "getTraffic", args => TrafficReport(args[0]));
 			Rpc("urn:xmethods-CurrencyExchange", "getRate", args => (float)Rate(Lookup(CountryCurrencies, args[0], "country"),
 				Lookup(CountryCurrencies, args[1], "country")), "Result");
+			Rpc("http://www.rates-service.example/soap/exrates/exrates.xsd", "GetRate", args => RateText(args[0], args[1]), "Result");
 			string[] items = { "getLocation", "getWind", "getSkyConditions", "getVisibility", "getTemperature", "getPressure", "getHumidity", "getOb" };
 			for (int i = 0; i < items.Length; i++)
 			{
@@ -95,6 +97,13 @@ namespace SoapServices
 		static decimal Rate(string from, string to)
 		{
 			return Lookup(PerDollar, to, "currency") / Lookup(PerDollar, from, "currency");
+		}
+
+		/// <summary>The reply of GetRate by currency codes, which ends in "Rate = " and the rate.</summary>
+		static string RateText(string from, string to)
+		{
+			string rate = ((double)Rate(from, to)).ToString("R", CultureInfo.InvariantCulture);
+			return "1 " + from + " = " + rate + " " + to + ". Rate = " + rate;
 		}
 
 		static string Summary(string[] station)

@@ -108,6 +108,7 @@ namespace SoldeRen
 			this.button1.Size = new System.Drawing.Size(272, 23);
 			this.button1.TabIndex = 4;
 			this.button1.Text = "Convertir";
+			this.button1.Click += new System.EventHandler(this.button1_Click);
 			// 
 			// label4
 			// 
@@ -150,6 +151,7 @@ namespace SoldeRen
 				this.comboBox2,
 				this.label3,
 				this.comboBox1,
+				this.label2,
 				this.Montant,
 				this.label1});
 			this.Name = "Form1";

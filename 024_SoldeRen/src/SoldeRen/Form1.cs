@@ -297,6 +297,31 @@ namespace SoldeRen
 		}
 
 		/// <summary>
+		/// Asks for the rate between the two selected currencies: asynchronously, finishing in
+		/// myGetRateCallback, when radioButton1 is checked, else by a blocking call.
+		/// </summary>
+		private void button1_Click(object sender, System.EventArgs e)
+		{
+			exrates MyWebService = new exrates();
+			string fromCurr = ((Monnaie)comboBox1.SelectedItem).Code;
+			string toCurr = ((Monnaie)comboBox2.SelectedItem).Code;
+			if (radioButton1.Checked)
+			{
+				MyWebService.BeginGetRate(fromCurr, toCurr, new AsyncCallback(myGetRateCallback), MyWebService);
+				return;
+			}
+			try
+			{
+				Rate.Text = MyWebService.GetRate(fromCurr, toCurr);
+				Total.Text = GetTotal(Rate.Text);
+			}
+			catch(Exception myExc)
+			{
+				Rate.Text = myExc.Message;
+			}
+		}
+
+		/// <summary>
 		/// Same parsing rule as the callback, but with no catch: a bad amount or reply throws to
 		/// the caller, and the clipboard is updated only when the multiplication succeeds.
 		/// </summary>
