@@ -17,12 +17,12 @@ namespace Listings_Service
 
 		private void Page_Load(Object sender, System.EventArgs e)
 		{
-			string targetdir=HttpContext.Current.Request.PhysicalApplicationPath.ToUpper();
-			if (targetdir.EndsWith("\\DEBUG"))
+			string targetdir=HttpContext.Current.Request.PhysicalApplicationPath;
+			if (targetdir.EndsWith("\\DEBUG", StringComparison.OrdinalIgnoreCase))
 				targetdir=targetdir.Substring(0,targetdir.Length - "\\DEBUG".Length);
-			else if (targetdir.EndsWith("\\RELEASE"))
+			else if (targetdir.EndsWith("\\RELEASE", StringComparison.OrdinalIgnoreCase))
 				targetdir=targetdir.Substring(0,targetdir.Length - "\\RELEASE".Length);
-			if (targetdir.EndsWith("\\BIN"))
+			if (targetdir.EndsWith("\\BIN", StringComparison.OrdinalIgnoreCase))
 				targetdir=targetdir.Substring(0,targetdir.Length - "\\BIN".Length);
 			if (!targetdir.EndsWith("\\"))
 				targetdir=targetdir + "\\";

@@ -69,7 +69,9 @@ namespace SoapServices
 					+ Value("homepageURL", "http://" + endpoint.Host + "/") + Value("endpoint", service[2])
 					+ Value("SOAPAction", "") + Value("methodNamespaceURI", service[3]) + Value("methodName", service[4])
 					+ Value("instructions", "Call " + service[4] + " at the endpoint, in namespace " + service[3] + ".")
-					+ Value("serverImplementation", "SOAP stand-in (stubs/SoapServices)") + "</item>");
+					+ Value("serverImplementation", "SOAP stand-in (stubs/SoapServices)")
+					// No WSDL and no contact: present but empty, as a listing's reader expects every field.
+					+ Value("wsdlURL", "") + Value("contactEmail", "") + "</item>");
 			}
 			return items.Append("</return>").ToString();
 		}
