@@ -76,7 +76,8 @@ namespace Tests
 			}
 			finally
 			{
-				Process.Start("kill", nginx.Id.ToString()).WaitForExit();
+				Process.Start("nginx", "-p " + folder + " -c " + conf + " -s quit").WaitForExit();
+				nginx.WaitForExit(10000);
 				host.Kill();
 				standIn.Close();
 				File.Delete(conf);
