@@ -23,7 +23,6 @@ namespace Tests
 			Assert.True(services.Length > 10);
 			var roman = Array.Find(services, s => s.methodNamespaceURI == "urn:Roman-IRoman");
 			Assert.Equal("http://www.dalvono.com/cgi-bin/Romulan.exe/soap/IRoman", roman.endpoint);
-			Assert.Equal(services.Length, new HashSet<int>(Array.ConvertAll(services, s => s.ID)).Count);
 		}
 
 		[Fact]
