@@ -53,7 +53,7 @@ namespace SoapServices
 
 		static void AddListings()
 		{
-			Operations["urn:xmethodsServicesManager#getAllSOAPServices"] = args => Encoded("urn:xmethodsServicesManager", "getAllSOAPServices", Listing());
+			Encoded("urn:xmethodsServicesManager", "getAllSOAPServices", args => Listing());
 		}
 
 		static string Listing()

@@ -129,7 +129,17 @@ namespace SoapServices
 		/// </summary>
 		static void Rpc(string ns, string name, Func<string[], object> op, string returnName = "return")
 		{
-			Operations[ns + "#" + name] = args => Encoded(ns, name, Value(returnName, op(args)));
+			Encoded(ns, name, args => Value(returnName, op(args)));
+		}
+
+		/// <summary>
+		/// Registers an RPC/encoded operation whose reply content, the return element, is written by
+		/// the operation itself.
+		/// </summary>
+		static void Encoded(string ns, string name, Func<string[], string> content)
+		{
+			Operations[ns + "#" + name] = args => "<soap:Body soap:encodingStyle=\"" + EncodingNs + "\"><ns:" + name
+				+ "Response xmlns:ns=\"" + ns + "\">" + content(args) + "</ns:" + name + "Response></soap:Body>";
 		}
 
 		/// <summary>
@@ -139,12 +149,6 @@ namespace SoapServices
 		{
 			Operations[ns + "#" + name] = args => "<soap:Body><" + name + "Response xmlns=\"" + ns + "\"><" + name + "Result>"
 				+ Escape(op(args)) + "</" + name + "Result></" + name + "Response></soap:Body>";
-		}
-
-		static string Encoded(string ns, string name, string content)
-		{
-			return "<soap:Body soap:encodingStyle=\"" + EncodingNs + "\"><ns:" + name + "Response xmlns:ns=\"" + ns + "\">"
-				+ content + "</ns:" + name + "Response></soap:Body>";
 		}
 
 		static string Value(string element, object value)

@@ -69,7 +69,7 @@ namespace SoapServices
 				int item = i;
 				Rpc(StationNs, items[i], args => Lookup(Stations, args[0], "station")[item]);
 			}
-			Operations[StationNs + "#getSummary"] = args => Encoded(StationNs, "getSummary", Summary(Lookup(Stations, args[0], "station")));
+			Encoded(StationNs, "getSummary", args => Summary(Lookup(Stations, args[0], "station")));
 		}
 
 		static T Lookup<T>(Dictionary<string, T> table, string key, string what)
