@@ -35,6 +35,7 @@ namespace Tests
 		[Fact]
 		public void AsynchronousCallShowsTheRateAndTheTotal()
 		{
+			Control.CheckForIllegalCrossThreadCalls = true; // a control touched from another thread throws
 			using (Form form = new SoldeRen.Form1())
 			{
 				form.Show();

@@ -268,11 +268,16 @@ namespace SoldeRen
 		}
 
 		/// <summary>
-		/// Runs when an asynchronous GetRate call completes; it expects the exrates proxy as the
-		/// state object.
+		/// Runs when an asynchronous GetRate call completes, and again on the form's thread, which
+		/// owns the controls; it expects the exrates proxy as the state object.
 		/// </summary>
 		private void myGetRateCallback(IAsyncResult ar)
 		{
+			if (InvokeRequired)
+			{
+				BeginInvoke(new AsyncCallback(myGetRateCallback), ar);
+				return;
+			}
 			// The cast only succeeds if BeginGetRate received the proxy as asyncState, and
 			// EndGetRate must be called on the same proxy that began the call.
 			exrates MyWebService = (exrates)ar.AsyncState;
