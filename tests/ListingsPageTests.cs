@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Threading;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace Tests
@@ -69,7 +70,14 @@ namespace Tests
 				Assert.Contains("<td>Romulan Numbers XLII</td>", page);
 				Assert.Contains("<td>http://www.dalvono.com/cgi-bin/Romulan.exe/soap/IRoman</td>", page);
 				Assert.Contains("<td>Whole numbers to Roman numerals and back.<br>From 1 to 3999.</td>", page);
+				Assert.Contains("<td>Exchange Rates</td><td>www.rates-service.example</td><td></td>", page.Replace("\n", "").Replace("\t", ""));
 				Assert.Contains("<name>Romulan Numbers XLII</name>", File.ReadAllText(cache));
+				ServicePointManager.DefaultConnectionLimit = 100; // a hundred loads of the page at the same time
+				Task<string>[] loads = new Task<string>[100];
+				for (int i = 0; i < loads.Length; i++)
+					loads[i] = new WebClient { Proxy = null }.DownloadStringTaskAsync("http://127.0.0.1:" + web + "/Default.aspx");
+				foreach (Task<string> load in loads)
+					Assert.Equal(page, load.Result);
 
 				standIn.Stop();
 				Assert.Equal(page, Get("http://127.0.0.1:" + web + "/Default.aspx"));

@@ -14,6 +14,8 @@ namespace Listings_Service
 	public partial class CDefault : System.Web.UI.Page
 	{
 		protected System.Web.UI.WebControls.Repeater ServiceListings;
+		/// <summary>Lets one request at a time write or read the cached xmethods.xml.</summary>
+		private static readonly object CacheLock = new object();
 
 		private void Page_Load(Object sender, System.EventArgs e)
 		{
@@ -51,7 +53,7 @@ namespace Listings_Service
 					row["ID"] = service.ID;
 					row["owner"] = service.owner;
 					row["name"] = service.name;
-					row["description"] = HttpUtility.HtmlEncode(service.description).Replace("\n","<br>");
+					row["description"] = HttpUtility.HtmlEncode(service.description)?.Replace("\n","<br>");
 					row["serverImplementation"] = service.serverImplementation;
 					row["homepageURL"] = service.homepageURL;
 					row["wsdlURL"] = service.wsdlURL;
@@ -65,11 +67,13 @@ namespace Listings_Service
 				}
 				ds.Tables.Add(dt);
 				ServiceListings.DataSource = ds.Tables["ServiceListings"].DefaultView;
-				ds.WriteXml(targetdir + "xmethods.xml");
+				lock (CacheLock)
+					ds.WriteXml(targetdir + "xmethods.xml", XmlWriteMode.WriteSchema);
 			}
 			catch(Exception)
 			{
 				DataSet ds=new DataSet();
+				lock (CacheLock)
 				using (XmlTextReader reader=new XmlTextReader(targetdir + "xmethods.xml"))
 				{
 					reader.DtdProcessing=DtdProcessing.Prohibit;

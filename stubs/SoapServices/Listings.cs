@@ -9,7 +9,10 @@ namespace SoapServices
 {
 	public static partial class SoapServer
 	{
-		/// <summary>Per service: name, description, the Url its proxy posts to, namespace, operations.</summary>
+		/// <summary>
+		/// Per service: name, description (null for none), the Url its proxy posts to, namespace,
+		/// operations.
+		/// </summary>
 		static readonly string[][] Services = {
 			new[] { "Romulan Numbers XLII", "Whole numbers to Roman numerals and back.\nFrom 1 to 3999.",
 				"http://www.dalvono.com/cgi-bin/Romulan.exe/soap/IRoman", "urn:Roman-IRoman", "IntToRoman, RomanToInt" },
@@ -47,7 +50,7 @@ namespace SoapServices
 				"http://sal006.salnetwork.com:82/bin/converter.cgi", DistanceNs, "CentimeterToMeter and the other 29 conversions" },
 			new[] { "BabelFish", "Translates text word by word.\nEnglish to and from French, German, Italian, Portuguese and Spanish; Russian to English.",
 				"http://services.xmethods.net:80/perl/soaplite.cgi", "urn:xmethodsBabelFish", "BabelFish" },
-			new[] { "Exchange Rates", "The rate between two currencies, by their codes.",
+			new[] { "Exchange Rates", null,
 				"http://www.rates-service.example:8008/soap/exrates/default.asp", "http://www.rates-service.example/soap/exrates/exrates.xsd", "GetRate" },
 		};
 
@@ -65,13 +68,12 @@ namespace SoapServices
 				string[] service = Services[i];
 				Uri endpoint = new Uri(service[2]);
 				items.Append("<item xsi:type=\"t:SOAPService\">" + Value("ID", i + 1) + Value("name", service[0])
-					+ Value("owner", endpoint.Host) + Value("description", service[1]) + Value("status", "ACTIVE")
+					+ Value("owner", endpoint.Host) + (service[1] == null ? "" : Value("description", service[1])) + Value("status", "ACTIVE")
 					+ Value("homepageURL", "http://" + endpoint.Host + "/") + Value("endpoint", service[2])
 					+ Value("SOAPAction", "") + Value("methodNamespaceURI", service[3]) + Value("methodName", service[4])
 					+ Value("instructions", "Call " + service[4] + " at the endpoint, in namespace " + service[3] + ".")
-					+ Value("serverImplementation", "SOAP stand-in (stubs/SoapServices)")
-					// No WSDL and no contact: present but empty, as a listing's reader expects every field.
-					+ Value("wsdlURL", "") + Value("contactEmail", "") + "</item>");
+					// No WSDL and no contact address: those fields are left out.
+					+ Value("serverImplementation", "SOAP stand-in (stubs/SoapServices)") + "</item>");
 			}
 			return items.Append("</return>").ToString();
 		}
