@@ -83,38 +83,38 @@ namespace Distance_Converter
 			{
 				// Each key is the exact text shown in the combo box, and its value is the case
 				// number used by the switch below.
-				Hashtable HashComboInt2Obj= new Hashtable(62, 0.5f);
-				HashComboInt2Obj.Add("Centimeter To Meter",0);
-				HashComboInt2Obj.Add("Centimeter To Kilometer",1);
-				HashComboInt2Obj.Add("Centimeter To Inches",2);
-				HashComboInt2Obj.Add("Centimeter To Feet",3);
-				HashComboInt2Obj.Add("Centimeter To Miles",4);
-				HashComboInt2Obj.Add("Meter To Centimeter",5);
-				HashComboInt2Obj.Add("Meter To Kilometer",6);
-				HashComboInt2Obj.Add("Meter To Inches",7);
-				HashComboInt2Obj.Add("Meter To Feet",8);
-				HashComboInt2Obj.Add("Meter To Miles",9);
-				HashComboInt2Obj.Add("Kilometer To Centimeter",10);
-				HashComboInt2Obj.Add("Kilometer To Meter",11);
-				HashComboInt2Obj.Add("Kilometer To Inches",12);
-				HashComboInt2Obj.Add("Kilometer To Feet",13);
-				HashComboInt2Obj.Add("Kilometer To Miles",14);
-				HashComboInt2Obj.Add("Inches To CentiMeter",15);
-				HashComboInt2Obj.Add("Inches To Meter",16);
-				HashComboInt2Obj.Add("Inches To Kilometer",17);
-				HashComboInt2Obj.Add("Inches To Feet",18);
-				HashComboInt2Obj.Add("Inches To Miles",19);
-				HashComboInt2Obj.Add("Feet To CentiMeter",20);
-				HashComboInt2Obj.Add("Feet To Meter",21);
-				HashComboInt2Obj.Add("Feet To Kilometer",22);
-				HashComboInt2Obj.Add("Feet To Inches",23);
-				HashComboInt2Obj.Add("Feet To Miles",24);
-				HashComboInt2Obj.Add("Miles To CentiMeter",25);
-				HashComboInt2Obj.Add("Miles To Meter",26);
-				HashComboInt2Obj.Add("Miles To Kilometer",27);
-				HashComboInt2Obj.Add("MilesToInches",28);
-				HashComboInt2Obj.Add("Miles To Feet",29);
-				ConversionLookup.ConversionIndex=HashComboInt2Obj;
+				Hashtable conversionIndex= new Hashtable(62, 0.5f);
+				conversionIndex.Add("Centimeter To Meter",0);
+				conversionIndex.Add("Centimeter To Kilometer",1);
+				conversionIndex.Add("Centimeter To Inches",2);
+				conversionIndex.Add("Centimeter To Feet",3);
+				conversionIndex.Add("Centimeter To Miles",4);
+				conversionIndex.Add("Meter To Centimeter",5);
+				conversionIndex.Add("Meter To Kilometer",6);
+				conversionIndex.Add("Meter To Inches",7);
+				conversionIndex.Add("Meter To Feet",8);
+				conversionIndex.Add("Meter To Miles",9);
+				conversionIndex.Add("Kilometer To Centimeter",10);
+				conversionIndex.Add("Kilometer To Meter",11);
+				conversionIndex.Add("Kilometer To Inches",12);
+				conversionIndex.Add("Kilometer To Feet",13);
+				conversionIndex.Add("Kilometer To Miles",14);
+				conversionIndex.Add("Inches To CentiMeter",15);
+				conversionIndex.Add("Inches To Meter",16);
+				conversionIndex.Add("Inches To Kilometer",17);
+				conversionIndex.Add("Inches To Feet",18);
+				conversionIndex.Add("Inches To Miles",19);
+				conversionIndex.Add("Feet To CentiMeter",20);
+				conversionIndex.Add("Feet To Meter",21);
+				conversionIndex.Add("Feet To Kilometer",22);
+				conversionIndex.Add("Feet To Inches",23);
+				conversionIndex.Add("Feet To Miles",24);
+				conversionIndex.Add("Miles To CentiMeter",25);
+				conversionIndex.Add("Miles To Meter",26);
+				conversionIndex.Add("Miles To Kilometer",27);
+				conversionIndex.Add("MilesToInches",28);
+				conversionIndex.Add("Miles To Feet",29);
+				ConversionLookup.ConversionIndex=conversionIndex;
 			}
 			// The placeholder stays visible while the service call below runs.
 			textBox2.Text="Recherche...";
@@ -123,13 +123,13 @@ namespace Distance_Converter
 			textBox2.Refresh();
 			// A new service object is created on every click and is not kept afterwards.
 			DistancecdistanceService service = new DistancecdistanceService();
-			string val0=comboBox1.Text;
+			string conversion=comboBox1.Text;
 			// Hashtable returns null for a missing key, so an unknown or hand-typed name gives
 			// null here rather than throwing.
-			object val1 = val0==null ? null : ConversionLookup.ConversionIndex[val0];
+			object caseNumber = conversion==null ? null : ConversionLookup.ConversionIndex[conversion];
 			// A null lookup becomes -1 and goes to the default branch. For example, "Meter To
 			// Feet" maps to 8 and calls MeterToFeet.
-			switch(val1==null ? -1 : (int)val1){
+			switch(caseNumber==null ? -1 : (int)caseNumber){
 				case 0: textBox2.Text=String.Format("{0}",service.CentimeterToMeter(Convert.ToDouble(textBox1.Text))); break;
 				case 1: textBox2.Text=String.Format("{0}",service.CentimeterToKilometer(Convert.ToDouble(textBox1.Text))); break;
 				case 2: textBox2.Text=String.Format("{0}",service.CentimeterToInches(Convert.ToDouble(textBox1.Text))); break;
