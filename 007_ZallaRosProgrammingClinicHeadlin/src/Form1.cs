@@ -74,8 +74,8 @@ namespace ZallaRo_s_Programming_Clinic_Headlines {
 					break;
 			}
 
-			// Create a new instance of the web service, which is defined in Reference.cs
-			com.dalvono.www.IHeadLineservice pref =
+			// Create a new instance of the web service, which is defined in com/dalvono/www/IHeadLineservice.cs
+			com.dalvono.www.IHeadLineservice service =
 				new com.dalvono.www.IHeadLineservice();
 
 
@@ -84,26 +84,26 @@ namespace ZallaRo_s_Programming_Clinic_Headlines {
 			switch (comboBox1.Text)
 			{
 				case "Delphi":
-					textBox1.Text = pref.DelphiNews(format);
+					textBox1.Text = service.DelphiNews(format);
 					break;
 				case "C++Builder":
-					textBox1.Text = pref.CBuilderNews(format);
+					textBox1.Text = service.CBuilderNews(format);
 					break;
 				case "JBuilder":
-					textBox1.Text = pref.JBuilderNews(format);
+					textBox1.Text = service.JBuilderNews(format);
 					break;
 				case "Kylix":
-					textBox1.Text = pref.KylixNews(format);
+					textBox1.Text = service.KylixNews(format);
 					break;
 				case "SOAP":
-					textBox1.Text = pref.SOAPNews(format);
+					textBox1.Text = service.SOAPNews(format);
 					break;
 				case "BorCon":
-					textBox1.Text = pref.BorConNews(format);
+					textBox1.Text = service.BorConNews(format);
 					break;
 			}
 			// Releases the proxy after each click; every click creates a new one.
-			pref.Dispose();
+			service.Dispose();
 		}
 
 		private void Form1_Load(object sender, System.EventArgs e)
